@@ -126,6 +126,11 @@ namespace PrisaVan
                 CRT_implementation______.CRT_implementation______.Initialize();
             }
         }
+        public static void Main()
+        {
+            EnsureInitialized();
+            ShowNoteName();
+        }
         public static void Placeholder()
         {
         }
