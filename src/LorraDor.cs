@@ -119,9 +119,9 @@ namespace PrisaVan
                 PABCSystem.PABCSystem.IsConsoleApplication = true;
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
                 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-                PABCSystem_implementation______.PABCSystem_implementation______.ay();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.bb();
-                __RunMode_implementation______.__RunMode_implementation______.bc();
+                PABCSystem_implementation______.PABCSystem_implementation______.Initialize();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.Initialize();
+                __RunMode_implementation______.__RunMode_implementation______.Initialize();
                 // CRT is initialized last, after the runtime modules it calls into.
                 CRT_implementation______.CRT_implementation______.Initialize();
             }

@@ -46,15 +46,15 @@ namespace PABCSystem
 }
 namespace PABCSystem_implementation______
 {
-    public class PABCSystem_implementation______ { public static void ay() { } }
+    public class PABCSystem_implementation______ { public static void Initialize() { } }
 }
 namespace PABCExtensions_implementation______
 {
-    public class PABCExtensions_implementation______ { public static void bb() { } }
+    public class PABCExtensions_implementation______ { public static void Initialize() { } }
 }
 namespace __RunMode_implementation______
 {
-    public class __RunMode_implementation______ { public static void bc() { } }
+    public class __RunMode_implementation______ { public static void Initialize() { } }
 }
 namespace CRT
 {
