@@ -33,10 +33,9 @@ namespace CRT_implementation______
         }
         public static bool RedirectIOUnitUsed()
         {
-            // This is null unless a type with exactly this full name exists in the executing
-            // assembly.
-            System.Type t = System.Reflection.Assembly.GetExecutingAssembly().GetType("__RedirectIOMode.__RedirectIOMode");
-            return t != null;
+            // GetType returns null unless a type with exactly this full name exists in the
+            // executing assembly.
+            return System.Reflection.Assembly.GetExecutingAssembly().GetType("__RedirectIOMode.__RedirectIOMode") != null;
         }
         /// <summary>
         /// The static constructor makes BlankString empty rather than null until __InitModule sets
